@@ -1,0 +1,14 @@
+namespace Sage.EQ
+{
+
+    public static class Module1
+    {
+        /// <summary>
+        /// Returns the shell's setting for the key.
+        /// </summary>
+        public static string ags(Sage.UI.AppShell.IAppShell appShell, string key)
+        {
+            return appShell.GetSetting(key);
+        }
+    }
+}
