@@ -24,7 +24,7 @@ namespace Sage.EQ
             this.m_initTaskID = initTaskID;
             // The message id is built from the field name, so "CVIEW" gives
             // "TaskInfo.Changed.EQ.CVIEW"; providers with different fields report different ids.
-            this.m_changedMessageID = string.Format("TaskInfo.Changed.EQ.{0}", (object) this.m_fieldName);
+            this.m_changedMessageID = string.Format("TaskInfo.Changed.EQ.{0}", this.m_fieldName);
         }
         private void Cleanup()
         {
@@ -74,7 +74,7 @@ namespace Sage.EQ
         /// Cost tasks pass record number 8 and first task id 3100; revenue and misc entry tasks use
         /// 9/3200 and 10/3300.
         /// </summary>
-        public EQCostTasks() : base(EQCostTasks.EQ_TASK_COST_MNAME, (short)8, EQCostTasks.EQ_TASK_COST_FIELD, EQCostTasks.EQID_FIRST_COSTS_TASK)
+        public EQCostTasks() : base(EQCostTasks.EQ_TASK_COST_MNAME, 8, EQCostTasks.EQ_TASK_COST_FIELD, EQCostTasks.EQID_FIRST_COSTS_TASK)
         {
         }
     }
@@ -83,7 +83,7 @@ namespace Sage.EQ
         private static int EQID_FIRST_MISC_ENTRIES_TASK = 3300;
         private static string EQ_TASK_MISC_ENTRY_MNAME = "Misc Entries";
         private static string EQ_TASK_MISC_ENTRY_FIELD = "QVIEW";
-        public EQMiscEntryTasks() : base(EQMiscEntryTasks.EQ_TASK_MISC_ENTRY_MNAME, (short)10, EQMiscEntryTasks.EQ_TASK_MISC_ENTRY_FIELD, EQMiscEntryTasks.EQID_FIRST_MISC_ENTRIES_TASK)
+        public EQMiscEntryTasks() : base(EQMiscEntryTasks.EQ_TASK_MISC_ENTRY_MNAME, 10, EQMiscEntryTasks.EQ_TASK_MISC_ENTRY_FIELD, EQMiscEntryTasks.EQID_FIRST_MISC_ENTRIES_TASK)
         {
         }
     }
@@ -92,7 +92,7 @@ namespace Sage.EQ
         private static int EQID_FIRST_REVENUES_TASK = 3200;
         private static string EQ_TASK_REVENUE_MNAME = "Enter Revenues";
         private static string EQ_TASK_REVENUE_FIELD = "RVIEW";
-        public EQRevenueTasks() : base(EQRevenueTasks.EQ_TASK_REVENUE_MNAME, (short)9, EQRevenueTasks.EQ_TASK_REVENUE_FIELD, EQRevenueTasks.EQID_FIRST_REVENUES_TASK)
+        public EQRevenueTasks() : base(EQRevenueTasks.EQ_TASK_REVENUE_MNAME, 9, EQRevenueTasks.EQ_TASK_REVENUE_FIELD, EQRevenueTasks.EQID_FIRST_REVENUES_TASK)
         {
         }
     }
