@@ -34,9 +34,9 @@ namespace Sage.EQ
         /// </summary>
         public virtual void Initialize(Sage.UI.AppShell.IAppShell appShell)
         {
-            string dataFolder = Sage.EQ.Module1.ags(appShell, EQTaskInfoProviderBase.DATAFOLDER_KEY);
-            string userID = Sage.EQ.Module1.ags(appShell, EQTaskInfoProviderBase.UID_KEY);
-            string password = Sage.EQ.Module1.ags(appShell, EQTaskInfoProviderBase.PASSWORD_KEY);
+            string dataFolder = Sage.EQ.Module1.GetAppShellSetting(appShell, EQTaskInfoProviderBase.DATAFOLDER_KEY);
+            string userID = Sage.EQ.Module1.GetAppShellSetting(appShell, EQTaskInfoProviderBase.UID_KEY);
+            string password = Sage.EQ.Module1.GetAppShellSetting(appShell, EQTaskInfoProviderBase.PASSWORD_KEY);
             // The three shell settings are passed in the order data folder, user, password, which
             // is the order this call takes them.
             Sage.GoldInterop.tsxCore.Initialize(dataFolder, userID, password);

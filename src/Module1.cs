@@ -6,7 +6,7 @@ namespace Sage.EQ
         /// <summary>
         /// Returns the shell's setting for the key.
         /// </summary>
-        public static string ags(Sage.UI.AppShell.IAppShell appShell, string key)
+        public static string GetAppShellSetting(Sage.UI.AppShell.IAppShell appShell, string key)
         {
             return appShell.GetSetting(key);
         }
